@@ -752,5 +752,61 @@ namespace evvaRex
         [DispId(111)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int ScrollLength(int recnum, int mode);
+        
+        [DispId(5)]
+        public virtual extern uint ActiveTextColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(6)]
+        public virtual extern int textX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(7)]
+        public virtual extern int textY
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(8)]
+        public virtual extern int textWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(9)]
+        public virtual extern int textHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// The control's events, reached through its connection point by the runtime.
+        /// </summary>
+        public virtual extern event _DbelderioEvents_SockNotifyEventHandler SockNotify;
+        
+        public virtual extern event _DbelderioEvents_FlushStarEventHandler FlushStar;
+        
+        public virtual extern event _DbelderioEvents_ProgressNotifyEventHandler ProgressNotify;
+        
+        public virtual extern event _DbelderioEvents_pcsSendMessageEventHandler pcsSendMessage;
     }
 }

@@ -510,5 +510,23 @@ namespace evvaRex
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(111)]
         int ScrollLength(int recnum, int mode);
+        
+        /// <summary>
+        /// The text color as an OLE_COLOR, with red in the low byte.
+        /// </summary>
+        [DispId(5)]
+        uint ActiveTextColor { get; set; }
+        
+        [DispId(6)]
+        int textX { get; set; }
+        
+        [DispId(7)]
+        int textY { get; set; }
+        
+        [DispId(8)]
+        int textWidth { get; set; }
+        
+        [DispId(9)]
+        int textHeight { get; set; }
     }
 }
