@@ -67,6 +67,14 @@ namespace tests
             picker.ShowDays = false;
             picker.DrawToBitmap(bitmap, new Rectangle(0, 0, picker.Width, picker.Height));
             Assert.False(HasRed(bitmap, 32, 22, 26, 20));
+
+            // Made larger after its first paint, the control paints its new area black too.
+            picker.Size = new Size(300, 260);
+            bitmap = new Bitmap(300, 260);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+                graphics.Clear(Color.White);
+            picker.DrawToBitmap(bitmap, new Rectangle(0, 0, 300, 260));
+            Assert.Equal(Color.Black.ToArgb(), bitmap.GetPixel(250, 100).ToArgb());
         }
 
         [Fact]
@@ -92,6 +100,11 @@ namespace tests
             // Cell 48, between Jun and Jul, is blank.
             picker.Press(185, 130, MouseButtons.Left);
             picker.Press(50, 30, MouseButtons.Right);
+            // Hidden days and months are blank too.
+            picker.ShowDays = false;
+            picker.ShowMonths = false;
+            picker.Press(50, 30, MouseButtons.Left);
+            picker.Press(15, 130, MouseButtons.Left);
             Assert.Equal("", picker.Days);
             Assert.Equal("", picker.Months);
             Assert.Empty(picker.Modes);

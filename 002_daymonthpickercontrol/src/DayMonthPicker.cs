@@ -66,6 +66,10 @@ namespace daymonthpickercontrol
                 {
                     components.Dispose();
                 }
+                if (myBitmap != null)
+                {
+                    myBitmap.Dispose();
+                }
             }
             base.Dispose( disposing );
         }
@@ -419,8 +423,7 @@ namespace daymonthpickercontrol
                 }
                 return m_months;
             }
-            // Adds months without clearing the others, in the same way as the Days setter, but it
-            // does not repaint the control.
+            // Adds months without clearing the others, in the same way as the Days setter.
             set
             {
                 char[] chars= new char[]{(','),};
@@ -446,13 +449,14 @@ namespace daymonthpickercontrol
                     }
                 }
                 m_months=Months;
+                this.Invalidate();
             }
         }
         /// <summary>
         /// Maps a client point to a cell index id = column + row*7 on the 7x8 grid, or -1 for a
-        /// point outside it or on a cell with no meaning. Each cell is 28 wide and 20 high; the
-        /// point is first shifted by the offsets and then by 9 and 6 so a band before each cell
-        /// also counts as that cell.
+        /// point outside it, on a cell with no meaning or on a hidden day or month. Each cell is
+        /// 28 wide and 20 high; the point is first shifted by the offsets and then by 9 and 6 so a
+        /// band before each cell also counts as that cell.
         /// </summary>
         public int ComputePosition(int x, int y)
         {
@@ -476,9 +480,9 @@ namespace daymonthpickercontrol
             // Valid ids are 1..31 for days, 42..47 for Jan..Jun and 49..54 for Jul..Dec; id 0 and
             // 32..41 and 48 are blank cells.
             int id=qx+qy*m_cols;
-            if(id>=1 && id <=31)return id;
-            if(id >= 42 && id <= 47) return id;
-            if(id >= 49 && id <= 54) return id;
+            if(m_drawdays && id>=1 && id <=31)return id;
+            if(m_drawmonths && id >= 42 && id <= 47) return id;
+            if(m_drawmonths && id >= 49 && id <= 54) return id;
             return -1;
         }
 
@@ -495,6 +499,7 @@ namespace daymonthpickercontrol
             myBitmap = new Bitmap(this.ClientRectangle.Width, this.ClientRectangle.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             Graphics g = Graphics.FromImage(myBitmap);
             g.Clear(Color.White);
+            g.Dispose();
         }
 
         /// <summary>
@@ -507,9 +512,10 @@ namespace daymonthpickercontrol
         
         private void DayMonthPicker_Paint(object sender, PaintEventArgs e)
         {
-            // The buffer is made once at the size the client has at that moment and is then kept.
-            if (m_backBuffer == null)
+            // The buffer is made at the size the client has and made anew when that size changes.
+            if (m_backBuffer == null || m_backBuffer.Size != this.ClientSize)
             {
+                if (m_backBuffer != null) m_backBuffer.Dispose();
                 m_backBuffer = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
             }
 
@@ -589,10 +595,14 @@ namespace daymonthpickercontrol
                             }
                         }
                     }
+                    p.Dispose();
                     n=n+1;
                 }
             }
             gBuff.Dispose();
+            letterfont.Dispose();
+            monthfont.Dispose();
+            rp.Dispose();
             e.Graphics.DrawImageUnscaled(m_backBuffer, 0, 0);
         }
         private void DayMonthPicker_MouseDown(object sender, MouseEventArgs e)
