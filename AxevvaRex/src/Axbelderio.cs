@@ -227,8 +227,7 @@ namespace AxevvaRex
             // forwards the arguments unchanged.
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetData", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetData(size, ref data);
-            return result;
+            return ocx.GetData(size, ref data);
         }
 
         /// <summary>
@@ -239,8 +238,7 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDataEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetDataEx(dsize, ref dadata, x, y, width, height);
-            return result;
+            return ocx.GetDataEx(dsize, ref dadata, x, y, width, height);
         }
 
         /// <summary>
@@ -251,40 +249,35 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFrameDataEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetFrameDataEx(dasize, ref thedata);
-            return result;
+            return ocx.GetFrameDataEx(dasize, ref thedata);
         }
 
         public virtual int SetLocalDirectory(object netDir)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetLocalDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetLocalDirectory(netDir);
-            return result;
+            return ocx.SetLocalDirectory(netDir);
         }
 
         public virtual int DisplayBufferEx(int width, int height, object pts, int bytes)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayBufferEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DisplayBufferEx(width, height, pts, bytes);
-            return result;
+            return ocx.DisplayBufferEx(width, height, pts, bytes);
         }
 
         public virtual int SetDuration(double dury)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetDuration", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetDuration(dury);
-            return result;
+            return ocx.SetDuration(dury);
         }
 
         public virtual int DisplayBMP(object bitmap)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayBMP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DisplayBMP(bitmap);
-            return result;
+            return ocx.DisplayBMP(bitmap);
         }
 
         /// <summary>
@@ -295,120 +288,105 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("RecodeVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.RecodeVideo(infile, outfile, snapshot, snapshotlast, width, height, codec);
-            return result;
+            return ocx.RecodeVideo(infile, outfile, snapshot, snapshotlast, width, height, codec);
         }
 
         public virtual int CreateScreenShot(object filename, int x, int y, int width, int height)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateScreenShot", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateScreenShot(filename, x, y, width, height);
-            return result;
+            return ocx.CreateScreenShot(filename, x, y, width, height);
         }
 
         public virtual int DrawScreenRect(int ix, int iy, int width, int height, int color, int drawflag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DrawScreenRect", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DrawScreenRect(ix, iy, width, height, color, drawflag);
-            return result;
+            return ocx.DrawScreenRect(ix, iy, width, height, color, drawflag);
         }
 
         public virtual int PreviewFrame(int duration, int whofrom)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PreviewFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.PreviewFrame(duration, whofrom);
-            return result;
+            return ocx.PreviewFrame(duration, whofrom);
         }
 
         public virtual int SetOutline(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetOutline", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetOutline(flag);
-            return result;
+            return ocx.SetOutline(flag);
         }
 
         public virtual int SetTextOutline(int red, int green, int blue, int thickness, int style, int areafill)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextOutline", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextOutline(red, green, blue, thickness, style, areafill);
-            return result;
+            return ocx.SetTextOutline(red, green, blue, thickness, style, areafill);
         }
 
         public virtual int GetOutlineInfo(int item)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetOutlineInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetOutlineInfo(item);
-            return result;
+            return ocx.GetOutlineInfo(item);
         }
 
         public virtual int SetCodec(int codec, int quality, int crv, double brightness)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCodec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetCodec(codec, quality, crv, brightness);
-            return result;
+            return ocx.SetCodec(codec, quality, crv, brightness);
         }
 
         public virtual int SetVirtualPixelMode(int vpix)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetVirtualPixelMode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetVirtualPixelMode(vpix);
-            return result;
+            return ocx.SetVirtualPixelMode(vpix);
         }
 
         public virtual int FigurePointSizeByPixels(object fontName, int pixheight, int extra)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("FigurePointSizeByPixels", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.FigurePointSizeByPixels(fontName, pixheight, extra);
-            return result;
+            return ocx.FigurePointSizeByPixels(fontName, pixheight, extra);
         }
 
         public virtual string UnCompressFileEx(object infile, object outfile, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("UnCompressFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string result = ocx.UnCompressFileEx(infile, outfile, mode);
-            return result;
+            return ocx.UnCompressFileEx(infile, outfile, mode);
         }
 
         public virtual int SetTemperature(int etemp)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTemperature", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTemperature(etemp);
-            return result;
+            return ocx.SetTemperature(etemp);
         }
 
         public virtual int ScrollLength(int recnum, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ScrollLength", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.ScrollLength(recnum, mode);
-            return result;
+            return ocx.ScrollLength(recnum, mode);
         }
 
         public virtual int SetAviFrameRate(int framerate)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetAviFrameRate", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetAviFrameRate(framerate);
-            return result;
+            return ocx.SetAviFrameRate(framerate);
         }
 
         public virtual int CreateAviScroll(int state, object avifile, int recnum)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateAviScroll", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateAviScroll(state, avifile, recnum);
-            return result;
+            return ocx.CreateAviScroll(state, avifile, recnum);
         }
 
         /// <summary>
@@ -419,16 +397,14 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AviOverLay", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.AviOverLay(convertedavifilename, convertedoutavifilename, bmpoverlayfilename, x1, y1, x2, y2, red, green, blue, alpha);
-            return result;
+            return ocx.AviOverLay(convertedavifilename, convertedoutavifilename, bmpoverlayfilename, x1, y1, x2, y2, red, green, blue, alpha);
         }
 
         public virtual int TellContainerState(int state)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("TellContainerState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.TellContainerState(state);
-            return result;
+            return ocx.TellContainerState(state);
         }
 
         /// <summary>
@@ -439,48 +415,42 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CropBitMapEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CropBitMapEx(inputfile, outputfile, x1, y1, x2, y2, red, green, blue, alpha);
-            return result;
+            return ocx.CropBitMapEx(inputfile, outputfile, x1, y1, x2, y2, red, green, blue, alpha);
         }
 
         public virtual int SignTest(object avioutfilename, int testnumber, int spacing, int framerate, int red, int green, int blue)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SignTest", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SignTest(avioutfilename, testnumber, spacing, framerate, red, green, blue);
-            return result;
+            return ocx.SignTest(avioutfilename, testnumber, spacing, framerate, red, green, blue);
         }
 
         public virtual int SetSpecialChar(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetSpecialChar", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetSpecialChar(flag);
-            return result;
+            return ocx.SetSpecialChar(flag);
         }
 
         public virtual int GetRenderTextSize(object fontName, object textToRender, int pointSize, int x, int y)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetRenderTextSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetRenderTextSize(fontName, textToRender, pointSize, x, y);
-            return result;
+            return ocx.GetRenderTextSize(fontName, textToRender, pointSize, x, y);
         }
 
         public virtual int CompressFile(object infile, object outfile, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CompressFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CompressFile(infile, outfile, mode);
-            return result;
+            return ocx.CompressFile(infile, outfile, mode);
         }
 
         public virtual int UnCompressFile(object infile, object outfile, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("UnCompressFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.UnCompressFile(infile, outfile, mode);
-            return result;
+            return ocx.UnCompressFile(infile, outfile, mode);
         }
 
         public virtual double GetMediaFileDuration(object filename)
@@ -489,16 +459,14 @@ namespace AxevvaRex
                 throw new AxHost.InvalidActiveXStateException("GetMediaFileDuration", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The control's value is returned as a double, with no rounding or conversion of
             // units.
-            double result = (double)ocx.GetMediaFileDuration(filename);
-            return result;
+            return ocx.GetMediaFileDuration(filename);
         }
 
         public virtual int CreateTransition(object tranNum, object bmp1, object bmp2, object aviout, int recnum, int whofrom)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateTransition", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateTransition(tranNum, bmp1, bmp2, aviout, recnum, whofrom);
-            return result;
+            return ocx.CreateTransition(tranNum, bmp1, bmp2, aviout, recnum, whofrom);
         }
 
         public virtual double GetMediaFileFrameRate(object filename)
@@ -506,160 +474,140 @@ namespace AxevvaRex
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMediaFileFrameRate", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The frame rate is returned as the control reports it, as a double.
-            double result = (double)ocx.GetMediaFileFrameRate(filename);
-            return result;
+            return ocx.GetMediaFileFrameRate(filename);
         }
 
         public virtual int DisableInput(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisableInput", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DisableInput(flag);
-            return result;
+            return ocx.DisableInput(flag);
         }
 
         public virtual int SetRecordNumber(int last)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetRecordNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetRecordNumber(last);
-            return result;
+            return ocx.SetRecordNumber(last);
         }
 
         public virtual int EnableUndo(int undoflag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EnableUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.EnableUndo(undoflag);
-            return result;
+            return ocx.EnableUndo(undoflag);
         }
 
         public virtual int SetTextAlpha(int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextAlpha", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextAlpha(alpha);
-            return result;
+            return ocx.SetTextAlpha(alpha);
         }
 
         public virtual int SetTextQuality(int qual)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextQuality(qual);
-            return result;
+            return ocx.SetTextQuality(qual);
         }
 
         public virtual int GetUndoState()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetUndoState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetUndoState();
-            return result;
+            return ocx.GetUndoState();
         }
 
         public virtual int UndoState(int undoflag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("UndoState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.UndoState(undoflag);
-            return result;
+            return ocx.UndoState(undoflag);
         }
 
         public virtual int SetTextHeightPixelSize(int pixels)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextHeightPixelSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextHeightPixelSize(pixels);
-            return result;
+            return ocx.SetTextHeightPixelSize(pixels);
         }
 
         public virtual int SeparateText(int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SeparateText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SeparateText(mode);
-            return result;
+            return ocx.SeparateText(mode);
         }
 
         public virtual int LineString(object pts)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("LineString", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.LineString(pts);
-            return result;
+            return ocx.LineString(pts);
         }
 
         public virtual int SetActiveColor(int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetActiveColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetActiveColor(red, green, blue, alpha);
-            return result;
+            return ocx.SetActiveColor(red, green, blue, alpha);
         }
 
         public virtual int Test(object param)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Test", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.Test(param);
-            return result;
+            return ocx.Test(param);
         }
 
         public virtual int ScrollNotify(int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ScrollNotify", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.ScrollNotify(mode);
-            return result;
+            return ocx.ScrollNotify(mode);
         }
 
         public virtual int GetTextMetric(int mode, object fontdata)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTextMetric", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetTextMetric(mode, fontdata);
-            return result;
+            return ocx.GetTextMetric(mode, fontdata);
         }
 
         public virtual int pcsGetKeyState(int keynum)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("pcsGetKeyState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.pcsGetKeyState(keynum);
-            return result;
+            return ocx.pcsGetKeyState(keynum);
         }
 
         public virtual int DecodeVideoFile(object videofile, object outfile)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DecodeVideoFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DecodeVideoFile(videofile, outfile);
-            return result;
+            return ocx.DecodeVideoFile(videofile, outfile);
         }
 
         public virtual int RecodeVideoFile(object videofile, object snap, int startindex, int endindex, int framerate)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("RecodeVideoFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.RecodeVideoFile(videofile, snap, startindex, endindex, framerate);
-            return result;
+            return ocx.RecodeVideoFile(videofile, snap, startindex, endindex, framerate);
         }
 
         public virtual int EmbedBmp(object snap, object bmpimage, int startindex, int endindex, int x1, int y1, int x2, int y2, int transparent)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EmbedBmp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.EmbedBmp(snap, bmpimage, startindex, endindex, x1, y1, x2, y2, transparent);
-            return result;
+            return ocx.EmbedBmp(snap, bmpimage, startindex, endindex, x1, y1, x2, y2, transparent);
         }
 
         public virtual int DisplayBuffer(int width, int height, object pts)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DisplayBuffer(width, height, pts);
-            return result;
+            return ocx.DisplayBuffer(width, height, pts);
         }
 
         /// <summary>
@@ -672,112 +620,98 @@ namespace AxevvaRex
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("RenderTextEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The argument order here must stay identical to the parameter list above.
-            int result = ocx.RenderTextEx(x, y, pntsize, red, green, blue, alpha, redb, greenb, blueb, alphab, bold, italic, underline, strikeout, scroll, pntwidth, escapement, orient, charset, outprec, clipprec, quality, family, r1, r2, row, col, redo, greeno, blueo, thicko, styleo, areao, textstring, fontName);
-            return result;
+            return ocx.RenderTextEx(x, y, pntsize, red, green, blue, alpha, redb, greenb, blueb, alphab, bold, italic, underline, strikeout, scroll, pntwidth, escapement, orient, charset, outprec, clipprec, quality, family, r1, r2, row, col, redo, greeno, blueo, thicko, styleo, areao, textstring, fontName);
         }
 
         public virtual int RenderTextFinish(int value)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("RenderTextFinish", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.RenderTextFinish(value);
-            return result;
+            return ocx.RenderTextFinish(value);
         }
 
         public virtual int SetLeft(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetLeft(flag);
-            return result;
+            return ocx.SetLeft(flag);
         }
 
         public virtual int SetCenter(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCenter", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetCenter(flag);
-            return result;
+            return ocx.SetCenter(flag);
         }
 
         public virtual int SetRight(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetRight", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetRight(flag);
-            return result;
+            return ocx.SetRight(flag);
         }
 
         public virtual int SetScroll(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetScroll", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetScroll(flag);
-            return result;
+            return ocx.SetScroll(flag);
         }
 
         public virtual int SetStrikeout(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetStrikeout", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetStrikeout(flag);
-            return result;
+            return ocx.SetStrikeout(flag);
         }
 
         public virtual int SendKeyDown(int value)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SendKeyDown", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SendKeyDown(value);
-            return result;
+            return ocx.SendKeyDown(value);
         }
 
         public virtual int SetWorkDirectory(object workdir)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetWorkDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetWorkDirectory(workdir);
-            return result;
+            return ocx.SetWorkDirectory(workdir);
         }
 
         public virtual int CropBitMap(object inputfile, object outputfile, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CropBitMap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CropBitMap(inputfile, outputfile, mode);
-            return result;
+            return ocx.CropBitMap(inputfile, outputfile, mode);
         }
 
         public virtual int DisplayBackGroundImage(object filename, int x1, int y1, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayBackGroundImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DisplayBackGroundImage(filename, x1, y1, alpha);
-            return result;
+            return ocx.DisplayBackGroundImage(filename, x1, y1, alpha);
         }
 
         public virtual int SetBackGroundColor(int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetBackGroundColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetBackGroundColor(red, green, blue, alpha);
-            return result;
+            return ocx.SetBackGroundColor(red, green, blue, alpha);
         }
 
         public virtual int DisplayBorder(int x1, int y1, int x2, int y2, int thickness, int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayBorder", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.DisplayBorder(x1, y1, x2, y2, thickness, red, green, blue, alpha);
-            return result;
+            return ocx.DisplayBorder(x1, y1, x2, y2, thickness, red, green, blue, alpha);
         }
 
         public virtual int AviBitmap(object filename, object filenameout, int width, int height, double framerate, int recnum, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AviBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.AviBitmap(filename, filenameout, width, height, framerate, recnum, mode);
-            return result;
+            return ocx.AviBitmap(filename, filenameout, width, height, framerate, recnum, mode);
         }
 
         /// <summary>
@@ -788,8 +722,7 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PlayAVI", AxHost.ActiveXInvokeKind.MethodInvoke);
-            uint result = ocx.PlayAVI(recnum, framerate);
-            return result;
+            return ocx.PlayAVI(recnum, framerate);
         }
 
         /// <summary>
@@ -799,200 +732,175 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFrameCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            uint result = ocx.GetFrameCount(filename);
-            return result;
+            return ocx.GetFrameCount(filename);
         }
 
         public virtual int SetDataDirectory(object dataDir)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetDataDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetDataDirectory(dataDir);
-            return result;
+            return ocx.SetDataDirectory(dataDir);
         }
 
         public virtual int LoadMediaFile(object mediafilename)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("LoadMediaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.LoadMediaFile(mediafilename);
-            return result;
+            return ocx.LoadMediaFile(mediafilename);
         }
 
         public virtual int PlayMediaFile(int aspectratioflag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PlayMediaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.PlayMediaFile(aspectratioflag);
-            return result;
+            return ocx.PlayMediaFile(aspectratioflag);
         }
 
         public virtual int StopMediaFile()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("StopMediaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.StopMediaFile();
-            return result;
+            return ocx.StopMediaFile();
         }
 
         public virtual int PauseMediaFile()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PauseMediaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.PauseMediaFile();
-            return result;
+            return ocx.PauseMediaFile();
         }
 
         public virtual int SeekMediaFile(int position)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SeekMediaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SeekMediaFile(position);
-            return result;
+            return ocx.SeekMediaFile(position);
         }
 
         public virtual int StartMediaCapture(object capturefile)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("StartMediaCapture", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.StartMediaCapture(capturefile);
-            return result;
+            return ocx.StartMediaCapture(capturefile);
         }
 
         public virtual int StopMediaCapture()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("StopMediaCapture", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.StopMediaCapture();
-            return result;
+            return ocx.StopMediaCapture();
         }
 
         public virtual int PlaceShape(int mode, int thickness, int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PlaceShape", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.PlaceShape(mode, thickness, red, green, blue, alpha);
-            return result;
+            return ocx.PlaceShape(mode, thickness, red, green, blue, alpha);
         }
 
         public virtual int SetFontQuality(int quality)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFontQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetFontQuality(quality);
-            return result;
+            return ocx.SetFontQuality(quality);
         }
 
         public virtual int SetFrameScale(double scale)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFrameScale", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetFrameScale(scale);
-            return result;
+            return ocx.SetFrameScale(scale);
         }
 
         public virtual int SetSound(int sound)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetSound", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetSound(sound);
-            return result;
+            return ocx.SetSound(sound);
         }
 
         public virtual int SetFrameSize(int width, int height, int owidth, int oheight)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFrameSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetFrameSize(width, height, owidth, oheight);
-            return result;
+            return ocx.SetFrameSize(width, height, owidth, oheight);
         }
 
         public virtual int SetDirty(int reserved)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetDirty", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetDirty(reserved);
-            return result;
+            return ocx.SetDirty(reserved);
         }
 
         public virtual int BufferRefresh(int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("BufferRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.BufferRefresh(mode);
-            return result;
+            return ocx.BufferRefresh(mode);
         }
 
         public virtual int AVIScroll(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AVIScroll", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.AVIScroll(flag);
-            return result;
+            return ocx.AVIScroll(flag);
         }
 
         public virtual int CreateColorBitmap(object filename)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateColorBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateColorBitmap(filename);
-            return result;
+            return ocx.CreateColorBitmap(filename);
         }
 
         public virtual int RenderText(object fontName, object textToRender, int pointSize, int x, int y)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("RenderText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.RenderText(fontName, textToRender, pointSize, x, y);
-            return result;
+            return ocx.RenderText(fontName, textToRender, pointSize, x, y);
         }
 
         public virtual int SetTextColor(int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextColor(red, green, blue, alpha);
-            return result;
+            return ocx.SetTextColor(red, green, blue, alpha);
         }
 
         public virtual int FillBackGround(int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("FillBackGround", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.FillBackGround(red, green, blue, alpha);
-            return result;
+            return ocx.FillBackGround(red, green, blue, alpha);
         }
 
         public virtual int CreateColorTextBitmap(object filename, int mode)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateColorTextBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateColorTextBitmap(filename, mode);
-            return result;
+            return ocx.CreateColorTextBitmap(filename, mode);
         }
 
         public virtual int StretchColorBitmap(object filename, int width, int height)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("StretchColorBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.StretchColorBitmap(filename, width, height);
-            return result;
+            return ocx.StretchColorBitmap(filename, width, height);
         }
 
         public virtual int CreateBackGroundBitMap(object filename, int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateBackGroundBitMap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateBackGroundBitMap(filename, red, green, blue, alpha);
-            return result;
+            return ocx.CreateBackGroundBitMap(filename, red, green, blue, alpha);
         }
 
         public virtual int Diagnostic(int testnumber)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Diagnostic", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.Diagnostic(testnumber);
-            return result;
+            return ocx.Diagnostic(testnumber);
         }
 
         /// <summary>
@@ -1003,64 +911,56 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCodec2", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetCodec2(ipAddress, port);
-            return result;
+            return ocx.SetCodec2(ipAddress, port);
         }
 
         public virtual int SetTextFont(object textfont)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextFont", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextFont(textfont);
-            return result;
+            return ocx.SetTextFont(textfont);
         }
 
         public virtual int SetFontName(object fontName)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFontName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetFontName(fontName);
-            return result;
+            return ocx.SetFontName(fontName);
         }
 
         public virtual int SetPointSize(int height, int drop, int width)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetPointSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetPointSize(height, drop, width);
-            return result;
+            return ocx.SetPointSize(height, drop, width);
         }
 
         public virtual int SetTextBackColor(int red, int green, int blue, int alpha)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetTextBackColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetTextBackColor(red, green, blue, alpha);
-            return result;
+            return ocx.SetTextBackColor(red, green, blue, alpha);
         }
 
         public virtual int SetBold(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetBold", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetBold(flag);
-            return result;
+            return ocx.SetBold(flag);
         }
 
         public virtual int SetItalic(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetItalic", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetItalic(flag);
-            return result;
+            return ocx.SetItalic(flag);
         }
 
         public virtual int SetUnderline(int flag)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetUnderline", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetUnderline(flag);
-            return result;
+            return ocx.SetUnderline(flag);
         }
 
         /// <summary>
@@ -1071,48 +971,42 @@ namespace AxevvaRex
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SendFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SendFile(filename);
-            return result;
+            return ocx.SendFile(filename);
         }
 
         public virtual int SetSequence(int sequence)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetSequence", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SetSequence(sequence);
-            return result;
+            return ocx.SetSequence(sequence);
         }
 
         public virtual int CreateBackGroundBitMap24(object filename, int red, int green, int blue)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateBackGroundBitMap24", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.CreateBackGroundBitMap24(filename, red, green, blue);
-            return result;
+            return ocx.CreateBackGroundBitMap24(filename, red, green, blue);
         }
 
         public virtual int NotifyFrameChange(int framenum)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("NotifyFrameChange", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.NotifyFrameChange(framenum);
-            return result;
+            return ocx.NotifyFrameChange(framenum);
         }
 
         public virtual int SendChar(int value, int flags)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SendChar", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.SendChar(value, flags);
-            return result;
+            return ocx.SendChar(value, flags);
         }
 
         public virtual int GetFrameData(object filename)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFrameData", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int result = ocx.GetFrameData(filename);
-            return result;
+            return ocx.GetFrameData(filename);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using AxevvaRex;
-
 namespace AxevvaRex
 {
     /// <summary>
