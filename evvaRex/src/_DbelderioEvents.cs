@@ -8,7 +8,7 @@ namespace evvaRex
     /// Dispatch-only event source interface: the component raises events by DispId through
     /// IDispatch, so the Guid and DispIds must match its type library exactly.
     /// </summary>
-    [Guid("1CD459EB-E568-42A0-8CFB-86CC8C34AAE5"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("1CD459EB-E568-42A0-8CFB-86CC8C34AAE5"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DbelderioEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

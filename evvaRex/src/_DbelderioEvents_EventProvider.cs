@@ -16,11 +16,11 @@ namespace evvaRex
         
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmpGuid = new System.Guid(new byte[] { 235, 89, 212, 28, 104, 229, 160, 66, 140, 251, 134, 204, 140, 52, 170, 229 });
+            Guid tmpGuid = typeof(_DbelderioEvents).GUID;
             // A failing HRESULT from FindConnectionPoint surfaces as an exception. In that case
             // the list is not created, and both fields stay null.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // The list is created together with the connection point, so the two are null or
             // non-null together.
             m_aEventSinkHelpers = new ArrayList();
@@ -38,7 +38,7 @@ namespace evvaRex
             try {
                 // The connection point is found on first use, not in the constructor, and is found
                 // again after the last subscriber has left.
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 _DbelderioEvents_SinkHelper eventSinkHelper = new _DbelderioEvents_SinkHelper();
@@ -61,18 +61,15 @@ namespace evvaRex
                 // The list is null before the first add and after the last remove, so removing in
                 // those states does nothing. A handler that was never added also finds no match
                 // and does nothing.
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int numEventSinks = m_aEventSinkHelpers.Count;
                     int index = 0;
-                    for (
-                    ; (index < numEventSinks); 
-                    ) {
-                        _DbelderioEvents_SinkHelper eventSinkHelper = ((_DbelderioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    while (index < numEventSinks) {
+                        _DbelderioEvents_SinkHelper eventSinkHelper = (_DbelderioEvents_SinkHelper)m_aEventSinkHelpers[index];
                         // Delegate Equals compares target and method, so a new delegate over the
                         // same method and target still matches. A helper whose field for this
                         // event is null belongs to another event and is skipped.
-                        if (((eventSinkHelper.m_SockNotifyDelegate != null) 
-                                    && (((object)(eventSinkHelper.m_SockNotifyDelegate)).Equals(((object)(handler))) == true))) {
+                        if (eventSinkHelper.m_SockNotifyDelegate != null && eventSinkHelper.m_SockNotifyDelegate.Equals(handler)) {
                             // The entry is taken off the list before Unadvise. If Unadvise throws,
                             // the list no longer holds the sink.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -82,7 +79,7 @@ namespace evvaRex
                             // set to null, and the next add runs Init again. For example, with one
                             // sink, one remove releases the connection; with three sinks, it does
                             // not.
-                            if ((numEventSinks == 1)) {
+                            if (numEventSinks == 1) {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -91,7 +88,7 @@ namespace evvaRex
                             // RemoveAt, so the loop must stop here.
                             break;
                         }
-                        index = (index + 1);
+                        index = index + 1;
                     }
                 }
             }
@@ -103,7 +100,7 @@ namespace evvaRex
         public void add_FlushStar(_DbelderioEvents_FlushStarEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 _DbelderioEvents_SinkHelper eventSinkHelper = new _DbelderioEvents_SinkHelper();
@@ -121,25 +118,22 @@ namespace evvaRex
         public void remove_FlushStar(_DbelderioEvents_FlushStarEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int numEventSinks = m_aEventSinkHelpers.Count;
                     int index = 0;
-                    for (
-                    ; (index < numEventSinks); 
-                    ) {
-                        _DbelderioEvents_SinkHelper eventSinkHelper = ((_DbelderioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSinkHelper.m_FlushStarDelegate != null) 
-                                    && (((object)(eventSinkHelper.m_FlushStarDelegate)).Equals(((object)(handler))) == true))) {
+                    while (index < numEventSinks) {
+                        _DbelderioEvents_SinkHelper eventSinkHelper = (_DbelderioEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSinkHelper.m_FlushStarDelegate != null && eventSinkHelper.m_FlushStarDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((numEventSinks == 1)) {
+                            if (numEventSinks == 1) {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
                             break;
                         }
-                        index = (index + 1);
+                        index = index + 1;
                     }
                 }
             }
@@ -151,7 +145,7 @@ namespace evvaRex
         public void add_ProgressNotify(_DbelderioEvents_ProgressNotifyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 _DbelderioEvents_SinkHelper eventSinkHelper = new _DbelderioEvents_SinkHelper();
@@ -169,25 +163,22 @@ namespace evvaRex
         public void remove_ProgressNotify(_DbelderioEvents_ProgressNotifyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int numEventSinks = m_aEventSinkHelpers.Count;
                     int index = 0;
-                    for (
-                    ; (index < numEventSinks); 
-                    ) {
-                        _DbelderioEvents_SinkHelper eventSinkHelper = ((_DbelderioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSinkHelper.m_ProgressNotifyDelegate != null) 
-                                    && (((object)(eventSinkHelper.m_ProgressNotifyDelegate)).Equals(((object)(handler))) == true))) {
+                    while (index < numEventSinks) {
+                        _DbelderioEvents_SinkHelper eventSinkHelper = (_DbelderioEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSinkHelper.m_ProgressNotifyDelegate != null && eventSinkHelper.m_ProgressNotifyDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((numEventSinks == 1)) {
+                            if (numEventSinks == 1) {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
                             break;
                         }
-                        index = (index + 1);
+                        index = index + 1;
                     }
                 }
             }
@@ -199,7 +190,7 @@ namespace evvaRex
         public void add_pcsSendMessage(_DbelderioEvents_pcsSendMessageEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 _DbelderioEvents_SinkHelper eventSinkHelper = new _DbelderioEvents_SinkHelper();
@@ -217,25 +208,22 @@ namespace evvaRex
         public void remove_pcsSendMessage(_DbelderioEvents_pcsSendMessageEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int numEventSinks = m_aEventSinkHelpers.Count;
                     int index = 0;
-                    for (
-                    ; (index < numEventSinks); 
-                    ) {
-                        _DbelderioEvents_SinkHelper eventSinkHelper = ((_DbelderioEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSinkHelper.m_pcsSendMessageDelegate != null) 
-                                    && (((object)(eventSinkHelper.m_pcsSendMessageDelegate)).Equals(((object)(handler))) == true))) {
+                    while (index < numEventSinks) {
+                        _DbelderioEvents_SinkHelper eventSinkHelper = (_DbelderioEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSinkHelper.m_pcsSendMessageDelegate != null && eventSinkHelper.m_pcsSendMessageDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                            if ((numEventSinks == 1)) {
+                            if (numEventSinks == 1) {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
                             break;
                         }
-                        index = (index + 1);
+                        index = index + 1;
                     }
                 }
             }
@@ -246,7 +234,7 @@ namespace evvaRex
         public _DbelderioEvents_EventProvider(object aContainer) {
             // The cast throws InvalidCastException if the object is not a connection point
             // container. No COM call is made until the first add.
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(aContainer));
+            m_ConnectionPointContainer = (IConnectionPointContainer)aContainer;
         }
         
         public void Dispose() {
