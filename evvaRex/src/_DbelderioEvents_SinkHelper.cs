@@ -32,40 +32,40 @@ namespace evvaRex
         /// Each event method forwards its arguments unchanged to the matching delegate; with no
         /// delegate attached the event is dropped and nothing is raised back to the caller.
         /// </summary>
-        public    void SockNotify(int a)
+        public void SockNotify(int sockcode)
         {
             // Reads the field once per call; another thread clearing it between check and invoke
             // is not guarded against.
             if (m_SockNotifyDelegate != null)
             {
-                m_SockNotifyDelegate(a);
+                m_SockNotifyDelegate(sockcode);
                 return;
             }
         }
 
-        public    void FlushStar(int a)
+        public void FlushStar(int flag)
         {
             if (m_FlushStarDelegate != null)
             {
-                m_FlushStarDelegate(a);
+                m_FlushStarDelegate(flag);
                 return;
             }
         }
 
-        public    void ProgressNotify(int a,int b)
+        public void ProgressNotify(int code, int currentprogress)
         {
             if (m_ProgressNotifyDelegate != null)
             {
-                m_ProgressNotifyDelegate(a,b);
+                m_ProgressNotifyDelegate(code, currentprogress);
                 return;
             }
         }
 
-        public    void pcsSendMessage(int a,string b)
+        public void pcsSendMessage(int code, string message)
         {
             if (m_pcsSendMessageDelegate != null)
             {
-                m_pcsSendMessageDelegate(a,b);
+                m_pcsSendMessageDelegate(code, message);
                 return;
             }
         }
