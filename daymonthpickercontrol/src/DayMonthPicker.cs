@@ -315,9 +315,7 @@ namespace daymonthpickercontrol
         {
             get
             {
-                DateTime dt;
-                dt=this.dateTimePickerStart.Value;
-                return dt;
+                return this.dateTimePickerStart.Value;
             }
             set
             {
@@ -329,9 +327,7 @@ namespace daymonthpickercontrol
         {
             get
             {
-                DateTime dt;
-                dt=this.dateTimePickerEnd.Value;
-                return dt;
+                return this.dateTimePickerEnd.Value;
             }
             set
             {
@@ -379,11 +375,8 @@ namespace daymonthpickercontrol
             // throws on text that is not a number.
             set
             {
-                char[] chars= new char[]{(','),};
                 int n;
-                string[] lst;
-                lst = value.Split(chars);
-                foreach(string s in lst)
+                foreach(string s in value.Split(','))
                 {
                     if(s!="")
                     {
@@ -426,11 +419,8 @@ namespace daymonthpickercontrol
             // Adds months without clearing the others, in the same way as the Days setter.
             set
             {
-                char[] chars= new char[]{(','),};
                 int n;
-                string[] lst;
-                lst = value.Split(chars);
-                foreach(string s in lst)
+                foreach(string s in value.Split(','))
                 {
                     if(s!="")
                     {
@@ -521,21 +511,17 @@ namespace daymonthpickercontrol
 
             Graphics gBuff = Graphics.FromImage(m_backBuffer);
 
-            int ix=0;
             int cdx, cdy;
-            Size cs;
-            cs=this.ClientSize;
-            cdx=cs.Width;
+            cdx=this.ClientSize.Width;
             cdy=this.ClientSize.Height;
             Font letterfont = new Font("Microsoft Sans Serif", 8.25F);
             Font monthfont = new Font("Microsoft Sans Serif", 8.0F);
-            Pen rp = new Pen(Color.Red, 3);
+            Pen redPen = new Pen(Color.Red, 3);
 
             gBuff.FillRectangle(Brushes.Black, 0, 0, cdx, cdy);
             int n=0;
             int i,j;
-            Color tempcor;
-            SolidBrush p;
+            SolidBrush brush;
             int xx;
             int yy;
             string s;
@@ -543,10 +529,7 @@ namespace daymonthpickercontrol
             {
                 for(i=0;i<this.m_cols;i++)
                 {
-                    tempcor = new Color();
-                    tempcor = Color.FromArgb(127, 127, 127);
-                    p = new SolidBrush(tempcor);
-                    ix=ix+1;
+                    brush = new SolidBrush(Color.FromArgb(127, 127, 127));
                     xx=i*m_width;
                     // Using (i-1) shifts the first column left by one spacing; ComputePosition
                     // adds the matching offset when it maps a click back to a cell.
@@ -559,11 +542,11 @@ namespace daymonthpickercontrol
                     {
                         if(n>=1 && n<=31)
                         {
-                            gBuff.FillRectangle(p,xx,yy,this.m_width, this.m_height);
+                            gBuff.FillRectangle(brush,xx,yy,this.m_width, this.m_height);
                             gBuff.DrawString(""+n, letterfont, Brushes.White, new PointF(xx,yy));
                             if(daystate[n]==1)
                             {
-                                gBuff.DrawEllipse(rp, xx, yy, m_width, m_height);
+                                gBuff.DrawEllipse(redPen, xx, yy, m_width, m_height);
                             }
                         }
                     }
@@ -571,7 +554,7 @@ namespace daymonthpickercontrol
                     {
                         if(n>=42 && n<=47 || n>=49 && n<=54)
                         {
-                            gBuff.FillRectangle(p,xx,yy,this.m_width, this.m_height);
+                            gBuff.FillRectangle(brush,xx,yy,this.m_width, this.m_height);
                             switch(n)
                             {
                                 case 42: s="Jan"; break;
@@ -591,24 +574,22 @@ namespace daymonthpickercontrol
                             gBuff.DrawString(s, monthfont, Brushes.White, new PointF(xx,yy));
                             if(daystate[n]==1)
                             {
-                                gBuff.DrawEllipse(rp, xx, yy, m_width, m_height);
+                                gBuff.DrawEllipse(redPen, xx, yy, m_width, m_height);
                             }
                         }
                     }
-                    p.Dispose();
+                    brush.Dispose();
                     n=n+1;
                 }
             }
             gBuff.Dispose();
             letterfont.Dispose();
             monthfont.Dispose();
-            rp.Dispose();
+            redPen.Dispose();
             e.Graphics.DrawImageUnscaled(m_backBuffer, 0, 0);
         }
         private void DayMonthPicker_MouseDown(object sender, MouseEventArgs e)
         {
-            int x=e.X;
-            int y=e.Y;
             int n;
             
             // Only the left button toggles a cell; the right button is left free to open the
@@ -616,7 +597,7 @@ namespace daymonthpickercontrol
             if (e.Button != MouseButtons.Left)
                 return;
 
-            n=this.ComputePosition(x,y);
+            n=this.ComputePosition(e.X,e.Y);
             if(n==-1)return;
             if(daystate[n]==0)
             {
@@ -744,9 +725,7 @@ namespace daymonthpickercontrol
         /// </summary>
         public void SelectNowPlus(Int32 secs)
         {
-            DateTime now = DateTime.Now;
-            DateTime then= now.AddSeconds(secs);
-            this.dateTimePickerEnd.Value = then;
+            this.dateTimePickerEnd.Value = DateTime.Now.AddSeconds(secs);
             this.OnSubmitClicked(4);
         }
         private void setTimeToNowToolStripMenuItem_Click(object sender, EventArgs e)
