@@ -33,7 +33,7 @@ namespace evvaRex
         public void Finalize() {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint != null)) {
+                if (m_ConnectionPoint != null) {
                     foreach (_DbelderioEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers) {
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                     }
